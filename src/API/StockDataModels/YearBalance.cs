@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace InvoicesAPI.StockDataModels
+{
+    [Table("Year_Balance")]
+    public class YearBalance
+    {
+        [Key]
+        [Column("Branch_No")]
+        public short BranchNo { get; set; }
+        [Key]
+        [StringLength(4)]
+        public string Year { get; set; } = null!;
+        [Key]
+        [Column("Part_No")]
+        [StringLength(30)]
+        public string PartNo { get; set; } = null!;
+        [Column("Open_Balance")]
+        public int? OpenBalance { get; set; }
+        [Column("Qty_In")]
+        public int? QtyIn { get; set; }
+        [Column("Qty_Out")]
+        public int? QtyOut { get; set; }
+        [Column("Last_Balance")]
+        public int? LastBalance { get; set; }
+        public double? Cost { get; set; }
+        [Column("Partial_Price")]
+        public double? PartialPrice { get; set; }
+        [Column("Whole_Price")]
+        public double? WholePrice { get; set; }
+        [Column("Origin_Date")]
+        [StringLength(10)]
+        public string? OriginDate { get; set; }
+        [Column("User_No")]
+        public short? UserNo { get; set; }
+        public bool Transfer { get; set; }
+        [Column("Transfer_Date")]
+        [StringLength(10)]
+        public string? TransferDate { get; set; }
+    }
+}

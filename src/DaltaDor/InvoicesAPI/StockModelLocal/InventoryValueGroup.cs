@@ -1,0 +1,42 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace InvoicesAPI.StockModelLocal;
+
+public class InventoryValueGroup
+{
+    public string? PartNo { get; set; }
+
+    public string? PartName { get; set; }
+
+    public string? PartNameLatin { get; set; }
+
+    public string? GroupNo { get; set; }
+
+    public string? GroupName { get; set; }
+
+    public string? GroupNameLatin { get; set; }
+
+    public string? CategoryNo { get; set; }
+
+    public string? CategoryName { get; set; }
+
+    public string? CategoryNameLatin { get; set; }
+
+    public double? QtyIn { get; set; }
+
+    public double? QtyOut { get; set; }
+
+    public double? QtyOnHand { get; set; }
+
+    public string? TypeNo { get; set; }
+
+    public double? Cost { get; set; }
+
+    public double? AverageCost { get; set; }
+
+    public double? PartialPrice { get; set; }
+
+    public short BranchNo { get; set; }
+
+    public double? Pack { get; set; }
+}

@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace InvoicesAPI.StockDataModels
+{
+    [Table("Transfer_Lines")]
+    public partial class TransferLine
+    {
+        [Key]
+        [Column("Branch_No")]
+        public short BranchNo { get; set; }
+        [Key]
+        [Column("Branch_To")]
+        public short BranchTo { get; set; }
+        [Key]
+        [Column("Transfer_No")]
+        public int TransferNo { get; set; }
+        [Key]
+        [Column("Part_No")]
+        [StringLength(30)]
+        public string PartNo { get; set; } = null!;
+        [Column("Part_Ref")]
+        [StringLength(30)]
+        public string? PartRef { get; set; }
+        [Key]
+        [Column("Line_No")]
+        public short LineNo { get; set; }
+        [StringLength(10)]
+        public string? Date { get; set; }
+        public double? Qty { get; set; }
+        [Column("Qty_Text")]
+        [StringLength(12)]
+        public string? QtyText { get; set; }
+        public double? Pack { get; set; }
+        public double? Cost { get; set; }
+        public bool? Transfer { get; set; }
+        [Column("Transfer_Date")]
+        [StringLength(10)]
+        public string? TransferDate { get; set; }
+    }
+}

@@ -1,0 +1,56 @@
+using InvoicesAPI.Models.Responses;
+using InvoicesAPI.StockDataModels;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.IdentityModel.Tokens;
+using System.IdentityModel.Tokens.Jwt;
+using System.Security.Claims;
+using System.Security.Cryptography;
+
+
+
+namespace InvoicesAPI.Controllers
+{
+    [Route("api/[controller]")]
+    [ApiController]
+    public class GroupController : ControllerBase
+    {
+
+        private readonly StockContext _stockContext;
+        private IConfiguration _config;
+
+        public GroupController(StockContext stockContext, IConfiguration config)
+        {
+            _stockContext = stockContext;
+            _config = config;
+        }
+
+        [HttpPost("get_Group")]
+        public async Task<IActionResult> getGroups()
+        {
+
+            
+            List<Group> l = await _stockContext.Groups.ToListAsync();
+            List<getGroupsResponse> l2 = l.Select(r => new getGroupsResponse {
+                GroupNo = r.GroupNo,
+                GroupName=r.GroupName
+            }).ToList();
+
+            return Ok(l2);
+        }
+
+        [HttpPost("Test")]
+        public async Task<IActionResult> test()
+        {
+
+            byte[] secretkeyBytes = new byte[32];
+            using (var rng = new RNGCryptoServiceProvider())
+            {
+                rng.GetBytes(secretkeyBytes);
+
+            }
+            var test = Convert.ToBase64String(secretkeyBytes); 
+            return Ok(test);
+        }
+    }
+}

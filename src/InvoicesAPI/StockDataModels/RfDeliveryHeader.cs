@@ -1,0 +1,97 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace InvoicesAPI.StockDataModels;
+
+[Table("RF_Delivery_Header")]
+public class RfDeliveryHeader
+{
+    [Key]
+    [Column("Branch_No")]
+    public short BranchNo { get; set; }
+
+    [Key]
+    [Column("RF_Delivery_No")]
+    public int RfDeliveryNo { get; set; }
+
+    [Column("Delivery_No")]
+    public int DeliveryNo { get; set; }
+
+    [Column("Keeper_No")]
+    public short? KeeperNo { get; set; }
+
+    [StringLength(10)]
+    public string Date { get; set; }
+
+    [Column("Cust_No")]
+    [StringLength(16)]
+    public string CustNo { get; set; }
+
+    [Column("Div_No")]
+    [StringLength(20)]
+    public string DivNo { get; set; }
+
+    [Column("Cost_No")]
+    [StringLength(20)]
+    public string CostNo { get; set; }
+
+    public int? Qty { get; set; }
+
+    public double? Cost { get; set; }
+
+    public double? Amt { get; set; }
+
+    [StringLength(200)]
+    public string Remarks { get; set; }
+
+    [Column("User_No")]
+    public short? UserNo { get; set; }
+
+    [Column("Origin_Date")]
+    [StringLength(10)]
+    public string OriginDate { get; set; }
+
+    [StringLength(2)]
+    public string Status { get; set; }
+
+    [Column("Status_Date")]
+    [StringLength(10)]
+    public string StatusDate { get; set; }
+
+    [Column("Re_Print")]
+    public bool? RePrint { get; set; }
+
+    public bool? Post { get; set; }
+
+    [Column("Post_No")]
+    [StringLength(12)]
+    public string PostNo { get; set; }
+
+    [Column("Post_Date")]
+    [StringLength(10)]
+    public string PostDate { get; set; }
+
+    [Column("Account_No_DB")]
+    [StringLength(16)]
+    public string AccountNoDb { get; set; }
+
+    [Column("Cost_No_DB")]
+    [StringLength(16)]
+    public string CostNoDb { get; set; }
+
+    [Column("Active_No_DB")]
+    [StringLength(16)]
+    public string ActiveNoDb { get; set; }
+
+    [Column("Account_No_CR")]
+    [StringLength(16)]
+    public string AccountNoCr { get; set; }
+
+    [Column("Cost_No_CR")]
+    [StringLength(16)]
+    public string CostNoCr { get; set; }
+
+    [Column("Active_No_CR")]
+    [StringLength(16)]
+    public string ActiveNoCr { get; set; }
+}

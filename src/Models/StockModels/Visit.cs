@@ -1,0 +1,6 @@
+namespace InvoicesAPI.StockModelLocal;
+
+public class Visit
+{
+    public int? VisitNo { get; set; }
+}

@@ -1,0 +1,24 @@
+namespace InvoicesAPI.StockModelLocal
+{
+    public class QuotationLine
+    {
+        public short BranchNo { get; set; }
+        public int QuotationNo { get; set; }
+        public string Cash { get; set; }
+        public string PartNo { get; set; }
+        public string Date { get; set; }
+        public short LineNo { get; set; }
+        public int? OpNo { get; set; }
+        public double? Qty { get; set; }
+        public double? Cost { get; set; }
+        public string QtyText { get; set; }
+        public double? Pack { get; set; }
+        public double? UnitPrice { get; set; }
+        public double? DiscountRatio { get; set; }
+        public bool DiscountType { get; set; }
+        public double? VatRatio { get; set; }
+        public double? VatAmt { get; set; }
+        public bool? Transfer { get; set; }
+        public string TransferDate { get; set; }
+    }
+}
