@@ -1,5 +1,6 @@
 using System;
 using Microsoft.EntityFrameworkCore;
+using InvoicesAPI.StockDataModels;
 
 namespace InvoicesAPI.StockModelLocal;
 

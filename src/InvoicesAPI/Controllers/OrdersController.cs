@@ -1,6 +1,8 @@
 using InvoicesAPI.Models.Requests;
 using InvoicesAPI.Models.Responses;
 using InvoicesAPI.StockDataModels;
+using Branch = InvoicesAPI.Models.Responses.Branch;
+using Customer = InvoicesAPI.Models.Responses.Customer;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;

@@ -1,5 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using System;
+using InvoicesAPI.StockDataModels;
 
 namespace InvoicesAPI.StockModelLocal;
 
