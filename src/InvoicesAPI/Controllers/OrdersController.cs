@@ -160,6 +160,7 @@ namespace InvoicesAPI.Controllers
 
               InvoiceHeader invoiceHeader = new InvoiceHeader()
               {
+                  InvoiceNo = InvoiceNo,
                   QuotationNo = orderNo,
                   Date = orderRequest.Date,
                   CustomerNo = Convert.ToInt32(orderRequest.Customer_No),
