@@ -213,7 +213,7 @@ namespace InvoicesAPI.Controllers
 
               return Ok(r);
           }catch(Exception ex) {
-              return Ok(ex.Message);
+              return BadRequest(ex.Message);
           }
 
 
@@ -299,7 +299,7 @@ namespace InvoicesAPI.Controllers
             }
             catch(Exception ex)
             {
-                return Ok(ex.Message.ToString());
+                return StatusCode(500, ex.Message.ToString());
             }
 
 
@@ -355,7 +355,7 @@ namespace InvoicesAPI.Controllers
             }
             catch (Exception ex)
             {
-                return Ok(ex.Message.ToString());
+                return StatusCode(500, ex.Message.ToString());
             }
 
 
@@ -421,7 +421,7 @@ namespace InvoicesAPI.Controllers
 
 
 
-            var totalsToday = _stockContext.QuotationHeaders.Where(x => x.UserNo == model.User_Id && x.Date >= DateTime.Today)
+            var totalsToday = _stockContext.QuotationHeaders.Where(x => x.UserNo == model.User_Id && x.Date >= DateTime.Today && x.Date < DateTime.Today.AddDays(1))
                 .Sum(x => x.Amt);
 
 
