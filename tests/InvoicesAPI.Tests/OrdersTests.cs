@@ -84,8 +84,9 @@ public class OrdersTests : IDisposable
         Assert.Equal(HttpStatusCode.BadRequest, empty.StatusCode);
         Assert.Equal("there is no producs", await empty.Content.ReadAsStringAsync());
 
-        await PlaceOrder("2026-12-01", 10, Line("NO-SUCH-PART", 1, 10));
+        var unknownPart = await PlaceOrder("2026-12-01", 10, Line("NO-SUCH-PART", 1, 10));
 
+        Assert.Equal(HttpStatusCode.BadRequest, unknownPart.StatusCode);
         Assert.Equal(0, Stock(s => s.QuotationHeaders.Count() + s.InvoiceHeaders.Count()));
     }
 
@@ -114,6 +115,18 @@ public class OrdersTests : IDisposable
     }
 
     [Fact]
+    public async Task Reading_orders_when_the_database_fails_answers_an_error_status()
+    {
+        Stock(s => s.Database.ExecuteSqlRaw("DROP TABLE \"Quotation_Lines\"; DROP TABLE \"Quotation_Header\""));
+
+        var byId = await _client.PostAsJsonAsync("/api/Orders/get_OrderById", new getOrderByIdRequest { orderId = 1 });
+        var byUser = await _client.PostAsJsonAsync("/api/Orders/getOrdersByUser", new getOrderUserRequest { User_Id = 7 });
+
+        Assert.Equal(HttpStatusCode.InternalServerError, byId.StatusCode);
+        Assert.Equal(HttpStatusCode.InternalServerError, byUser.StatusCode);
+    }
+
+    [Fact]
     public async Task Orders_between_dates_are_those_dated_within_the_range()
     {
         await PlaceOrder("2026-11-15", 10, Line("P1", 1, 10));
@@ -131,6 +144,7 @@ public class OrdersTests : IDisposable
         await PlaceOrder(DateTime.Today.ToString("yyyy-MM-dd"), 100, Line("P1", 1, 100));
         await PlaceOrder(DateTime.Today.ToString("yyyy-MM-dd"), 30, Line("P2", 1, 30));
         await PlaceOrder(DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), 50, Line("P1", 1, 50));
+        await PlaceOrder(DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), 70, Line("P1", 1, 70));
 
         var total = await Post<getUsersTotalSales>("/api/Orders/getUserTotalSales", new getOrderUserRequest { User_Id = 7 });
 
