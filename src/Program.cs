@@ -1,3 +1,4 @@
+using InvoicesAPI.Models;
 using InvoicesAPI.StockDataModels;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
@@ -6,6 +7,7 @@ using Microsoft.EntityFrameworkCore.Storage;
 var builder = WebApplication.CreateBuilder(args);
 
 var stockSqlite = builder.Configuration.GetConnectionString("StockSqlite");
+UserConstants.Users = builder.Configuration.GetSection("Users").Get<List<UserModel>>() ?? UserConstants.Users;
 
 builder.Services.AddControllers();
 builder.Services.AddDbContext<StockContext>(options =>

@@ -19,10 +19,8 @@ namespace InvoicesAPI.Models
 
     public class UserConstants
     {
-        public static List<UserModel> Users = new List<UserModel>()
-        {
-            new UserModel(){ Username = "apiuser", Password = "<password>", Role = "Admin" }
-        };
+        // The API users come from the setting "Users" (see Program.cs), not from the code.
+        public static List<UserModel> Users = new List<UserModel>();
     }
 
 }
