@@ -62,7 +62,7 @@ namespace InvoicesAPI.Controllers
 
 
 
-                var orderObj = await  _stockContext.PartCards.Where(x => x.PartNo == line.Part_No)
+                var partCard = await  _stockContext.PartCards.Where(x => x.PartNo == line.Part_No)
                                   .Select(x => new { x.VatRatio,x.Cost,x.Pack }).FirstOrDefaultAsync();
 
                 lineNo = Convert.ToInt16(lineNo + 1);
@@ -73,15 +73,15 @@ namespace InvoicesAPI.Controllers
                     Qty = line.Quantity,
                     UnitPrice = line.Price,
                     BranchNo = orderRequest.Branch_No,
-                    VatRatio = orderObj.VatRatio,
-                    VatAmt = orderObj.VatRatio / 100 * (line.Price * line.Quantity),
+                    VatRatio = partCard.VatRatio,
+                    VatAmt = partCard.VatRatio / 100 * (line.Price * line.Quantity),
                     Cash = orderRequest.Cash,
                     Transfer = false,
                     TransferDate = "",
                     LineNo = lineNo,
-                    Cost = orderObj.Cost,
+                    Cost = partCard.Cost,
                     QtyText = line.Quantity.ToString(),
-                    Pack = orderObj.Pack,
+                    Pack = partCard.Pack,
                     OpNo= 0,
                     DiscountRatio= 0
                 });
@@ -92,15 +92,15 @@ namespace InvoicesAPI.Controllers
                     Date = DateTime.Now.ToString("yyyy-MM-dd"),
                     PartNo = line.Part_No,
                     Qty = line.Quantity,
-                    VatRatio = orderObj.VatRatio,
-                    VatAmt = orderObj.VatRatio / 100 * (line.Price * line.Quantity),
+                    VatRatio = partCard.VatRatio,
+                    VatAmt = partCard.VatRatio / 100 * (line.Price * line.Quantity),
                     Cash = orderRequest.Cash,
                     Transfer = false,
                     TransferDate = "",
                     LineNo = lineNo,
-                    Cost = orderObj.Cost,
+                    Cost = partCard.Cost,
                     QtyText = line.Quantity.ToString(),
-                    Pack = orderObj.Pack,
+                    Pack = partCard.Pack,
                     OpNo = 0,
                     DiscountRatio = 0,
 
@@ -195,7 +195,7 @@ namespace InvoicesAPI.Controllers
 
               await _stockContext.SaveChangesAsync();
 
-               setOrderResponse r= new setOrderResponse()
+               setOrderResponse response = new setOrderResponse()
                {
                    Branch_No = order.BranchNo,
                    Order_No = order.QuotationNo,
@@ -211,7 +211,7 @@ namespace InvoicesAPI.Controllers
 
 
 
-              return Ok(r);
+              return Ok(response);
           }catch(Exception ex) {
               return BadRequest(ex.Message);
           }
@@ -257,7 +257,7 @@ namespace InvoicesAPI.Controllers
 
 
 
-                getOrderResponse r = await _stockContext.QuotationHeaders.Include(x => x.QuotationLines).
+                getOrderResponse response = await _stockContext.QuotationHeaders.Include(x => x.QuotationLines).
                 Where(x => x.QuotationNo == orderRequest.orderId).
                 Select(x => new getOrderResponse()
                 {
@@ -295,7 +295,7 @@ namespace InvoicesAPI.Controllers
 
 
 
-                return Ok(r);
+                return Ok(response);
             }
             catch(Exception ex)
             {

@@ -30,13 +30,13 @@ namespace InvoicesAPI.Controllers
         {
 
             
-            List<Group> l = await _stockContext.Groups.ToListAsync();
-            List<getGroupsResponse> l2 = l.Select(r => new getGroupsResponse {
+            List<Group> groups = await _stockContext.Groups.ToListAsync();
+            List<getGroupsResponse> response = groups.Select(r => new getGroupsResponse {
                 GroupNo = r.GroupNo,
                 GroupName=r.GroupName
             }).ToList();
 
-            return Ok(l2);
+            return Ok(response);
         }
 
         [HttpPost("Test")]

@@ -30,10 +30,10 @@ namespace InvoicesAPI.Controllers
         {
 
             User? loginInfo = await _stockContext.Users.Where(x => x.UserNo == login.userNo).FirstOrDefaultAsync();
-            Sale? GetUserName = await _stockContext.Sales.Where(x => x.SalesNo == login.userNo).FirstOrDefaultAsync();
+            Sale? salesman = await _stockContext.Sales.Where(x => x.SalesNo == login.userNo).FirstOrDefaultAsync();
             loginResponse loginResponse = new loginResponse();
 
-            if (loginInfo == null || GetUserName == null)
+            if (loginInfo == null || salesman == null)
             {
                 loginResponse = new loginResponse
                 {
@@ -57,8 +57,8 @@ namespace InvoicesAPI.Controllers
 
             loginResponse = new loginResponse
             {
-                user_Name = GetUserName.SalesName,
-                User_no = GetUserName.SalesNo,
+                user_Name = salesman.SalesName,
+                User_no = salesman.SalesNo,
                 branch_No = 1,
             };
             return Ok(loginResponse);
