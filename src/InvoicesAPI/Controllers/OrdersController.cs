@@ -49,7 +49,7 @@ namespace InvoicesAPI.Controllers
               short lineNo = 0;
               var InvoiceNo = await _stockContext.InvoiceHeaders.Where(x => x.BranchNo == orderRequest.Branch_No).OrderByDescending(x => x.InvoiceNo).Select(x => x.InvoiceNo).FirstOrDefaultAsync();
               InvoiceNo = InvoiceNo + 1;
-              var orderNo =(int) await _stockContext.QuotationHeaders.Where(x => x.BranchNo == orderRequest.Branch_No).OrderByDescending(x => x.QuotationNo).Select(x => x.QuotationNo).FirstOrDefaultAsync();
+              var orderNo = await _stockContext.QuotationHeaders.Where(x => x.BranchNo == orderRequest.Branch_No).OrderByDescending(x => x.QuotationNo).Select(x => x.QuotationNo).FirstOrDefaultAsync();
               orderNo = orderNo + 1;
 
               List<QuotationLine> addlines = new List<QuotationLine>();
@@ -299,7 +299,7 @@ namespace InvoicesAPI.Controllers
             }
             catch(Exception ex)
             {
-                return StatusCode(500, ex.Message.ToString());
+                return StatusCode(500, ex.Message);
             }
 
 
@@ -355,7 +355,7 @@ namespace InvoicesAPI.Controllers
             }
             catch (Exception ex)
             {
-                return StatusCode(500, ex.Message.ToString());
+                return StatusCode(500, ex.Message);
             }
 
 
@@ -369,8 +369,6 @@ namespace InvoicesAPI.Controllers
         {
 
 
-            string startDate = request.startDate;
-            string endDate = request.endDate;
             var orders = await _stockContext.QuotationHeaders
                                             .Include(x => x.CustomerNoNavigation)
                                             .Include(x => x.BranchNoNavigation)

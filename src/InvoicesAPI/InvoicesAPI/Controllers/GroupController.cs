@@ -49,8 +49,7 @@ namespace InvoicesAPI.Controllers
                 rng.GetBytes(secretkeyBytes);
 
             }
-            var test = Convert.ToBase64String(secretkeyBytes); 
-            return Ok(test);
+            return Ok(Convert.ToBase64String(secretkeyBytes));
         }
     }
 }
