@@ -77,6 +77,15 @@ public class OrdersTests : IDisposable
     }
 
     [Fact]
+    public async Task Orders_placed_at_once_each_get_their_own_number()
+    {
+        var responses = await Task.WhenAll(Enumerable.Range(0, 4).Select(_ => PlaceOrder("2026-12-01", 10, Line("P1", 1, 10))));
+
+        Assert.All(responses, r => Assert.Equal(HttpStatusCode.OK, r.StatusCode));
+        Assert.Equal(new[] { 1, 2, 3, 4 }, Stock(s => s.InvoiceHeaders.Select(i => i.InvoiceNo).OrderBy(n => n).ToList()));
+    }
+
+    [Fact]
     public async Task An_order_with_no_lines_or_an_unknown_part_saves_nothing()
     {
         var empty = await PlaceOrder("2026-12-01", 0);
@@ -87,6 +96,7 @@ public class OrdersTests : IDisposable
         var unknownPart = await PlaceOrder("2026-12-01", 10, Line("NO-SUCH-PART", 1, 10));
 
         Assert.Equal(HttpStatusCode.BadRequest, unknownPart.StatusCode);
+        Assert.Equal("there is no part NO-SUCH-PART", await unknownPart.Content.ReadAsStringAsync());
         Assert.Equal(0, Stock(s => s.QuotationHeaders.Count() + s.InvoiceHeaders.Count()));
     }
 

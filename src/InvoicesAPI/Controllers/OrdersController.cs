@@ -22,6 +22,8 @@ namespace InvoicesAPI.Controllers
     {
         private readonly StockContext _stockContext;
         private IConfiguration _config;
+        // one order at a time takes the next invoice and quotation numbers and saves them
+        private static readonly SemaphoreSlim _orderNumbers = new SemaphoreSlim(1, 1);
 
         public OrdersController(StockContext stockContext , IConfiguration config)
         {
@@ -37,6 +39,7 @@ namespace InvoicesAPI.Controllers
         [HttpPost("set_Orders")]
         public async Task<IActionResult> setOrders(setOrderRequest orderRequest)
         {
+            await _orderNumbers.WaitAsync();
             try
             {
 
@@ -64,6 +67,10 @@ namespace InvoicesAPI.Controllers
 
                 var partCard = await  _stockContext.PartCards.Where(x => x.PartNo == line.Part_No)
                                   .Select(x => new { x.VatRatio,x.Cost,x.Pack }).FirstOrDefaultAsync();
+                if (partCard == null)
+                {
+                     return BadRequest("there is no part " + line.Part_No);
+                }
 
                 lineNo = Convert.ToInt16(lineNo + 1);
                 addlines.Add(new QuotationLine()
@@ -214,6 +221,10 @@ namespace InvoicesAPI.Controllers
               return Ok(response);
           }catch(Exception ex) {
               return BadRequest(ex.Message);
+          }
+          finally
+          {
+              _orderNumbers.Release();
           }
 
 
